@@ -99,18 +99,21 @@ namespace EnginePlayer
             // The store is not bought: the app runs on trial, and PurchaseApp gives no receipt.
             if (call.EntryPoint == "LicenseInformation_Get_Custom_PropIsOnAppTrial")
                 return true;
+            string key = call.EntryPoint.Replace("_Set_Custom_Prop", "_Get_Custom_Prop");
+            bool setter = key != call.EntryPoint;
+            if (!setter && !call.EntryPoint.Contains("_Get_Custom_Prop"))
+                return null;
             // An engine handle stands for its object; a retained handle is new on every call, so the
             // object it resolves to does.
             string parameters = codes.Substring(2);
             bool owned = parameters.Length > 0 && "pl".IndexOf(parameters[0]) >= 0;
             object owner = !owned ? null : parameters[0] == 'l' ? GCHandledObjects.GCHandleToObject((long)call.Args[0]) : call.Args[0];
             int values = parameters.Length - (owned ? 1 : 0);
-            string key = call.EntryPoint.Replace("_Set_Custom_Prop", "_Get_Custom_Prop");
             lock (calls)
             {
-                if (key != call.EntryPoint && values == 1 && "pl".IndexOf(parameters[^1]) < 0)
+                if (setter && values == 1 && "pl".IndexOf(parameters[^1]) < 0)
                     properties[(key, owner)] = call.Args[^1];
-                else if (call.EntryPoint.Contains("_Get_Custom_Prop") && values == 0)
+                else if (!setter && values == 0)
                     return properties.GetValueOrDefault((key, owner));
             }
             return null;
